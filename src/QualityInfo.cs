@@ -1,0 +1,6 @@
+namespace CommonLib
+{
+    internal abstract class QualityInfo
+    {
+    }
+}
