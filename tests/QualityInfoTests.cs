@@ -7,8 +7,7 @@ namespace CommonLib
         [Fact]
         public void KeepsValuesAsGiven()
         {
-            QualityInfo info = new ExtendedQualityInfo { Width = -640, Height = 0, Bitrate = 4500.5, Framerate = 29.97f };
-            var quality = (ExtendedQualityInfo)info;
+            var quality = new ExtendedQualityInfo { Width = -640, Height = 0, Bitrate = 4500.5, Framerate = 29.97f };
             Assert.Equal((-640, 0, 4500.5, 29.97f), (quality.Width, quality.Height, quality.Bitrate, quality.Framerate));
             Assert.Null(quality.VideoCodec);
             Assert.Null(quality.AudioCodec);
